@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+
+namespace Obsalin;
+
+public class AppSession
+{
+	public string Code { get; set; }
+	public string Name { get; set; }
+
+	public string LastProcess { get; set; }
+	public string SearchKeyword { get; set; }
+	public string Category { get; set; }
+	public int TargetLimit { get; set; }
+	public bool IsDebug { get; set; }
+	public bool IsLoadImage { get; set; }
+	public int Page { get; set; }
+	public int ScrollKe { get; set; }
+	public bool IsProcessing { get; set; }
+	public bool IsStopScroll { get; set; }
+	public AppSettings Config { get; set; }
+	public List<LeadTarget> Targets { get; set; }
+	public List<Lead> Results { get; set; }
+	public List<Log> Logs { get; set; }
+	public List<string> ListIds { get; set; }
+	public List<string> ListIdsStr { get; set; }
+	public int JmlInsert { get; set; }
+	public int JmlUpdate { get; set; }
+	public int JmlIgnored { get; set; }
+
+
+	public DateTime LastUpdate { get; set; }
+	public AppSession(string code, string name, AppSettings cfg)
+	{
+		Code = code;
+		Name = name;
+		LastProcess = "";
+		SearchKeyword = "";
+		Category = "";
+		TargetLimit = 10;
+		IsDebug = false;
+		IsLoadImage = false;
+		// Paging and scroll counters are one-based.
+		Page = 1;
+		ScrollKe = 1;
+		IsProcessing = false;
+		IsStopScroll = false;
+		Config = cfg;
+		// Collections start empty rather than null, so callers can add to them at once.
+		Targets = new();
+		Results = new();
+		Logs = new();
+		ListIds = new();
+		ListIdsStr = new();
+		JmlInsert = 0;
+		JmlUpdate = 0;
+		JmlIgnored = 0;
+		LastUpdate = DateTime.UtcNow;
+	}
+	/// <summary>
+	/// Keeps the caller's lists themselves rather than copies, so later changes the caller makes to
+	/// them show up here. LastUpdate is refreshed in UTC.
+	/// </summary>
+	public void SetData(List<Lead> results, List<Log> logs)
+	{
+		Results = results;
+		Logs = logs;
+		LastUpdate = DateTime.UtcNow;
+	}
+}
