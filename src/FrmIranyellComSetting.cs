@@ -129,7 +129,7 @@ namespace Obsalin
                     tmp = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("䜠", 759383816), Module1.SERT("쫊", 2047462115));
                     if (String.IsNullOrEmpty(FilterPhoneInitial.Text) == false)
                     {
-                        string[] arr = FilterPhoneInitial.Text.Split(Module1.SERT("淕", 1555197422), StringSplitOptions.None);
+                        string[] arr = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("淕", 1555197422) }, StringSplitOptions.None);
                         List<string> selector = new List<string>();
                         foreach (var item in arr)
                         {

@@ -278,4 +278,12 @@ namespace Obsalin
 			}
 		}
 	}
+
+	public class IranyellComUserImages
+	{
+	}
+
+	public class IranyellComShowroomAddress
+	{
+	}
 }
