@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 
 
@@ -33,12 +32,10 @@ namespace Obsalin
 	private string _filterUrls;
 	public string PhoneFormat
 	{
-			[CompilerGenerated]
 			get
 			{
 				return _phoneFormat;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_phoneFormat = value;
@@ -46,12 +43,10 @@ namespace Obsalin
 	}
 	public string FilterPhoneInitial
 	{
-			[CompilerGenerated]
 			get
 			{
 				return _filterPhoneInitial;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_filterPhoneInitial = value;
@@ -59,12 +54,10 @@ namespace Obsalin
 	}
 	public string Username
 	{
-			[CompilerGenerated]
 			get
 			{
 				return _username;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_username = value;
@@ -72,12 +65,10 @@ namespace Obsalin
 	}
 	public string Password
 	{
-			[CompilerGenerated]
 			get
 			{
 				return _password;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_password = value;
@@ -86,12 +77,10 @@ namespace Obsalin
 
 		public bool IsSaveOnlyHasPhone
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _isSaveOnlyHasPhone;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_isSaveOnlyHasPhone = value;
@@ -100,12 +89,10 @@ namespace Obsalin
 
 	public int IntervalListMin
 	{
-			[CompilerGenerated]
 			get
 			{
 				return _intervalListMin;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_intervalListMin = value;
@@ -114,12 +101,10 @@ namespace Obsalin
 
 	public int IntervalListMax
 	{
-			[CompilerGenerated]
 			get
 			{
 				return _intervalListMax;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_intervalListMax = value;
@@ -128,12 +113,10 @@ namespace Obsalin
 
 		public int IntervalNextPageMin
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _intervalNextPageMin;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_intervalNextPageMin = value;
@@ -142,12 +125,10 @@ namespace Obsalin
 
 	public int IntervalNextPageMax
 	{
-			[CompilerGenerated]
 			get
 			{
 				return _intervalNextPageMax;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_intervalNextPageMax = value;
@@ -156,12 +137,10 @@ namespace Obsalin
 
 	public int IntervalDetailMin
 	{
-			[CompilerGenerated]
 			get
 			{
 				return _intervalDetailMin;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_intervalDetailMin = value;
@@ -170,12 +149,10 @@ namespace Obsalin
 
 	public int IntervalDetailMax
 	{
-			[CompilerGenerated]
 			get
 			{
 				return _intervalDetailMax;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_intervalDetailMax = value;
@@ -184,12 +161,10 @@ namespace Obsalin
 
 	public string FilterUrls
 	{
-			[CompilerGenerated]
 			get
 			{
 				return _filterUrls;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_filterUrls = value;

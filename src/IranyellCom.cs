@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 
 
@@ -13,12 +12,10 @@ namespace Obsalin
 
 		public IranyellComUserData data
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _data;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_data = value;
@@ -62,12 +59,10 @@ namespace Obsalin
 
 		public string about
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _about;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_about = value;
@@ -76,12 +71,10 @@ namespace Obsalin
 
 		public bool anonymous
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _anonymous;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_anonymous = value;
@@ -91,12 +84,10 @@ namespace Obsalin
 
 		public bool has_phone
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _hasPhone;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_hasPhone = value;
@@ -105,12 +96,10 @@ namespace Obsalin
 
 		public int id
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _id;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_id = value;
@@ -119,12 +108,10 @@ namespace Obsalin
 
 		public IranyellComUserImages[] images
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _images;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_images = value;
@@ -134,12 +121,10 @@ namespace Obsalin
 
 		public bool is_banned
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _isBanned;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_isBanned = value;
@@ -149,12 +134,10 @@ namespace Obsalin
 
 		public bool is_business
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _isBusiness;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_isBusiness = value;
@@ -164,12 +147,10 @@ namespace Obsalin
 
 		public bool is_phone_visible
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _isPhoneVisible;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_isPhoneVisible = value;
@@ -178,12 +159,10 @@ namespace Obsalin
 
 		public string lang
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _lang;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_lang = value;
@@ -192,12 +171,10 @@ namespace Obsalin
 
 		public object locations
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _locations;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_locations = value;
@@ -207,12 +184,10 @@ namespace Obsalin
 
 		public string name
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _name;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_name = value;
@@ -223,12 +198,10 @@ namespace Obsalin
 
 		public bool name_provided
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _nameProvided;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_nameProvided = value;
@@ -237,12 +210,10 @@ namespace Obsalin
 
 		public string phone
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _phone;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_phone = value;
@@ -252,12 +223,10 @@ namespace Obsalin
 
 		public IranyellComShowroomAddress showroom_address
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _showroomAddress;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_showroomAddress = value;
@@ -266,12 +235,10 @@ namespace Obsalin
 
 		public string verification_status
 		{
-			[CompilerGenerated]
 			get
 			{
 				return _verificationStatus;
 			}
-			[CompilerGenerated]
 			set
 			{
 				_verificationStatus = value;
