@@ -139,7 +139,7 @@ namespace Obsalin
                     }
                 }
             }
-            catch (Exception ex) { App.Debug("" + ex.Message, Module1.SERT("ꞆꞱꞱꞬꞱ", 1559209923)); }
+            catch (Exception ex) { App.Debug(ex.Message, Module1.SERT("ꞆꞱꞱꞬꞱ", 1559209923)); }
             FilterPhoneInitialInfo.Text = s + Module1.SERT("\uF894\uF89A", 385874106) + CT.Current.PhoneInitial;
         }
         protected override void Dispose(bool disposing)
