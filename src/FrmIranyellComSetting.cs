@@ -119,21 +119,21 @@ namespace Obsalin
         }
         public void SetFilterPhoneInitial()
         {
-            string s = "", tmp = "";
+            string s = "", prefix = "";
             try
             {
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(Module1.SERT("ꋏ", 1286841064), "");
                 Session.Config.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!String.IsNullOrEmpty(PhoneFormat.Text) && !String.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    tmp = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("䜠", 759383816), Module1.SERT("쫊", 2047462115));
+                    prefix = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("䜠", 759383816), Module1.SERT("쫊", 2047462115));
                     if (String.IsNullOrEmpty(FilterPhoneInitial.Text) == false)
                     {
                         string[] arr = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("淕", 1555197422) }, StringSplitOptions.None);
                         List<string> selector = new List<string>();
                         foreach (var item in arr)
                         {
-                            selector.Add(tmp + item + Module1.SERT("벎벎", 689421558));
+                            selector.Add(prefix + item + Module1.SERT("벎벎", 689421558));
                         }
                         s = string.Join(Module1.SERT("㔄㔈", 404043048), selector);
                     }
